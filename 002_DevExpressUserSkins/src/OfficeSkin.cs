@@ -1,0 +1,20 @@
+namespace DevExpress.UserSkins {
+    public class OfficeSkin {
+        public OfficeSkin() {
+           
+        }
+        /// <summary>
+        /// Index 0 is the display name; index 1 is the lowercase resource prefix, ending in a dot.
+        /// </summary>
+        public string[] SkinInfo1 { 
+            get {
+                    string cadena =("MySkin_Office 2007 Blue1");
+                    string cadena2 =("myskin_office 2007 blue1."); 
+                    string[] cadenaa = new string[2]{
+                    cadena,cadena2
+                    };
+                    return cadenaa;
+            }
+        }
+    }
+}
