@@ -198,6 +198,8 @@ namespace DevExpress.XtraRichEdit.Localization {
         ToggleFontBoldDescription,
         ToggleFontItalicUI,
         ToggleFontItalicDescription,
+        ToggleFontHiddenUI,
+        ToggleFontHiddenDescription,
         ToggleFontDoubleStrikeoutUI,
         ToggleFontDoubleStrikeoutDescription,
         ToggleFontUnderlineUI,

@@ -46,6 +46,7 @@ namespace Tests {
             Assert.Equal("A4 report { 纸张类型: A4 }", Format(localizer.GetLocalizedString((ReportStringId)230), "A4 report", "A4"));
             Assert.Equal("报表文件 (*.repx)|*.repx|所有文件 (*.*)|*.*", Format(localizer.GetLocalizedString((ReportStringId)361), ".repx", ".repx"));
             Assert.Equal(new ReportResLocalizer().GetLocalizedString((ReportStringId)592), localizer.GetLocalizedString((ReportStringId)592));
+            Assert.Equal("宽度/高度", localizer.GetLocalizedString((ReportStringId)294));
         }
 
         [Fact]
@@ -57,6 +58,17 @@ namespace Tests {
             Assert.Equal("'x' 不是 'Kind'的有效值", message);
             XtraRichEditStringId unlisted = (XtraRichEditStringId)Enum.GetValues<XtraRichEditStringId>().Length;
             Assert.Equal(new XtraRichEditResLocalizer().GetLocalizedString(unlisted), localizer.GetLocalizedString(unlisted));
+        }
+
+        [Fact]
+        public void RichEditCaptionsNameTheirOwnCommandsAndOptions() {
+            XtraRichEditResLocalizer localizer = new XtraRichEditLocalizer_zhchs();
+            Assert.Equal("上层框架", localizer.GetLocalizedString(XtraRichEditStringId.TableCellsBorderTargetUIParentFrame));
+            Assert.Equal("同级框架", localizer.GetLocalizedString(XtraRichEditStringId.TableCellsBorderTargetUISameFrame));
+            Assert.Equal("双删除线", localizer.GetLocalizedString(XtraRichEditStringId.ToggleFontDoubleStrikeoutUI));
+            XtraRichEditStringId superscript = XtraRichEditStringId.ToggleFontSuperscriptUI;
+            Assert.Equal(new XtraRichEditResLocalizer().GetLocalizedString(superscript), localizer.GetLocalizedString(superscript));
+            Assert.Equal("本节", localizer.GetLocalizedString(XtraRichEditStringId.RemindSectionApplyToThisSection));
         }
 
         [Fact]

@@ -345,7 +345,7 @@ namespace Common.Localizer {
 				case DevExpress.XtraCharts.Localization.ChartStringId.History_RemoveSeriesAction: return "删除系列";
 				case DevExpress.XtraCharts.Localization.ChartStringId.History_RemoveChartTitleAction: return "删除图表标题";
 				case DevExpress.XtraCharts.Localization.ChartStringId.History_RemoveAnnotationAction: return "批注已经删除";
-				case DevExpress.XtraCharts.Localization.ChartStringId.History_RemoveConstantLineAction: return "改变实线";
+				case DevExpress.XtraCharts.Localization.ChartStringId.History_RemoveConstantLineAction: return "删除实线";
 				case DevExpress.XtraCharts.Localization.ChartStringId.History_RemovePaneAction: return "窗格已删除";
 				case DevExpress.XtraCharts.Localization.ChartStringId.History_RemoveSecondaryXAxis: return "删除二级X轴";
 				case DevExpress.XtraCharts.Localization.ChartStringId.History_RemoveSecondaryYAxis: return "删除二级Y轴";
@@ -491,8 +491,8 @@ namespace Common.Localizer {
 				case DevExpress.XtraCharts.Localization.ChartStringId.LinearGradientMode_RightToLeft: return "从右至左";
 				case DevExpress.XtraCharts.Localization.ChartStringId.LinearGradientMode_TopLeftToBottomRight: return "左上角到右下角";
 				case DevExpress.XtraCharts.Localization.ChartStringId.LinearGradientMode_BottomRightToTopLeft: return "右下角到左上角";
-				case DevExpress.XtraCharts.Localization.ChartStringId.LinearGradientMode_BottomLeftToTopRight: return "右上角到左下角";
-				case DevExpress.XtraCharts.Localization.ChartStringId.LinearGradientMode_TopRightToBottomLeft: return "左下角到右上角";
+				case DevExpress.XtraCharts.Localization.ChartStringId.LinearGradientMode_BottomLeftToTopRight: return "左下角到右上角";
+				case DevExpress.XtraCharts.Localization.ChartStringId.LinearGradientMode_TopRightToBottomLeft: return "右上角到左下角";
 				case DevExpress.XtraCharts.Localization.ChartStringId.GradientMode_ToCenter: return "到中心";
 				case DevExpress.XtraCharts.Localization.ChartStringId.GradientMode_FromCenter: return "从中心";
 				case DevExpress.XtraCharts.Localization.ChartStringId.GradientMode_ToCenterHorizontal: return "到中心水平";

@@ -34,7 +34,7 @@ namespace Common.Localizer {
                 // In Windows Forms, the letter after & becomes the underlined access key. Keys in
                 // one dialog should stay distinct, and a literal ampersand needs &&.
                 case GridStringId.CustomFilterDialogRadioAnd: return "与(&A)";
-                case GridStringId.CustomFilterDialogRadioOr: return "或(&O)";
+                case GridStringId.CustomFilterDialogRadioOr: return "或(&R)";
                 case GridStringId.CustomFilterDialogOkButton: return "确定(&O)";
                 case GridStringId.CustomFilterDialogClearFilter: return "清除过滤器(&L)";
                 case GridStringId.CustomFilterDialog2FieldCheck: return "字段";

@@ -655,7 +655,7 @@ namespace Common.Localizer
                 case (ReportStringId)293:
                     return "高度";
                 case (ReportStringId)294:
-                    return "ReportStringId.UD_Capt_MakeSameS宽度/高度";
+                    return "宽度/高度";
                 case (ReportStringId)295:
                     return "间距相等";
                 case (ReportStringId)296:

@@ -30,9 +30,7 @@ namespace Common.Localizer {
                 case RichEditExtensionsStringId.TabFileMailings: return "邮件";
                 case RichEditExtensionsStringId.TabFileView: return "视图";
                 case RichEditExtensionsStringId.TabFileDesign: return "设计";
-                // The header and footer tools entry returns the same text used for page layout, so
-                // these two entries read alike on the ribbon.
-                case RichEditExtensionsStringId.TabFileHeaderFooterTools: return "页面布局";
+                case RichEditExtensionsStringId.TabFileHeaderFooterTools: return "页眉和页脚工具";
                 case RichEditExtensionsStringId.TabFileHeaderFooterToolsLayout: return "布局";
                 case RichEditExtensionsStringId.TabFileHeaderFooterToolsDesign: return "设计";
                 case RichEditExtensionsStringId.TabFileReview: return "审阅";

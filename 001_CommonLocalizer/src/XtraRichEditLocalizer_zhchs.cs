@@ -102,10 +102,10 @@ namespace Common.Localizer {
                 case XtraRichEditStringId.MoveToParagraphUpDescription: return "移动到上一段";
                 case XtraRichEditStringId.MoveToParagraphDown: return "移动到下一段";
                 case XtraRichEditStringId.MoveToParagraphDownDescription: return "移动到下一段";
-                case XtraRichEditStringId.MoveToNextWord: return "移动到上一字";
-                case XtraRichEditStringId.MoveToNextWordDescription: return "移动到上一字";
-                case XtraRichEditStringId.MoveToPrevWord: return "移动到下一字";
-                case XtraRichEditStringId.MoveToPrevWordDescription: return "移动到下一字";
+                case XtraRichEditStringId.MoveToNextWord: return "移动到下一字";
+                case XtraRichEditStringId.MoveToNextWordDescription: return "移动到下一字";
+                case XtraRichEditStringId.MoveToPrevWord: return "移动到上一字";
+                case XtraRichEditStringId.MoveToPrevWordDescription: return "移动到上一字";
                 case XtraRichEditStringId.MoveToPageUpward: return "移动到上一页";
                 case XtraRichEditStringId.MoveToPageUpwardDescription: return "移动到上一页";
                 case XtraRichEditStringId.MoveToPageDown: return "移动到下一页";
@@ -224,16 +224,16 @@ namespace Common.Localizer {
                 case XtraRichEditStringId.ToggleFontBoldDescription: return "使选中的文本为粗体";
                 case XtraRichEditStringId.ToggleFontItalicUI: return "斜体";
                 case XtraRichEditStringId.ToggleFontItalicDescription: return "斜体选中的文本";
-                case XtraRichEditStringId.ToggleFontDoubleStrikeoutUI: return "隐藏";
-                case XtraRichEditStringId.ToggleFontDoubleStrikeoutDescription: return "隐藏";
+                case XtraRichEditStringId.ToggleFontHiddenUI: return "隐藏";
+                case XtraRichEditStringId.ToggleFontHiddenDescription: return "隐藏";
                 case XtraRichEditStringId.ToggleFontUnderlineUI: return "底线";
                 case XtraRichEditStringId.ToggleFontUnderlineDescription: return "选中的文本下划线";
                 case XtraRichEditStringId.ToggleFontDoubleUnderlineUI: return "双下划线";
                 case XtraRichEditStringId.ToggleFontDoubleUnderlineDescription: return "选中的文本双下划线";
                 case XtraRichEditStringId.ToggleFontStrikeoutUI: return "删除线";
                 case XtraRichEditStringId.ToggleFontStrikeoutDescription: return "选中的文本中间一条线";
-                case XtraRichEditStringId.ToggleFontSuperscriptUI: return "双删除线";
-                case XtraRichEditStringId.ToggleFontSuperscriptDescription: return "选中的文本中间二条线";
+                case XtraRichEditStringId.ToggleFontDoubleStrikeoutUI: return "双删除线";
+                case XtraRichEditStringId.ToggleFontDoubleStrikeoutDescription: return "选中的文本中间二条线";
                 case XtraRichEditStringId.FontSizeIncrementUI: return "加大字体大小";
                 case XtraRichEditStringId.FontSizeIncreaseDescription: return "加大字体大小";
                 case XtraRichEditStringId.FontSizeDecrementUI: return "减少字体大小";
@@ -1034,10 +1034,10 @@ namespace Common.Localizer {
                 case XtraRichEditStringId.MailingPersonPhoneticSurname: return "姓的拼音";
                 case XtraRichEditStringId.MailingPersonAddress3: return "地址3";
                 case XtraRichEditStringId.MailingPersonDepartment: return "部门";
-                case XtraRichEditStringId.TableCellsBorderTargetUIParentFrame: return "同级框架";
+                case XtraRichEditStringId.TableCellsBorderTargetUIParentFrame: return "上层框架";
                 case XtraRichEditStringId.TableCellsBorderTargetUIWindow: return "新建窗口";
                 case XtraRichEditStringId.TableCellsBorderTargetUITop: return "整页";
-                case XtraRichEditStringId.TableCellsBorderTargetUISameFrame: return "上层框架";
+                case XtraRichEditStringId.TableCellsBorderTargetUISameFrame: return "同级框架";
                 // The modifier-key names stay as printed on the keyboard, so shortcut texts match
                 // the physical keys. Only the "none" state is translated.
                 case XtraRichEditStringId.ShiftState_Ctrl: return "Ctrl";
@@ -1054,7 +1054,7 @@ namespace Common.Localizer {
                 case XtraRichEditStringId.FieldFooterEven: return "偶数页页脚";
                 case XtraRichEditStringId.RemindSectionSameAsPrevious: return "与前一个相同";
                 case XtraRichEditStringId.RemindSectionApplyToTheWholeDocument: return "整篇文档";
-                case XtraRichEditStringId.RemindSectionApplyToThisSection: return "当前段落";
+                case XtraRichEditStringId.RemindSectionApplyToThisSection: return "本节";
                 case XtraRichEditStringId.RemindSectionApplyToSelectedParagraphs: return "所选段落";
                 case XtraRichEditStringId.RemindSectionBeforeCaret: return "插入点之前";
                 case XtraRichEditStringId.SectionStartNameAndDescriptionNamedContinuous: return "接续本页";

@@ -278,10 +278,10 @@ namespace Common.Localizer
                     return "按无分组(&G)";
 
                 case SchedulerStringId.Menu_View_GroupType_Resource:
-                    return "按资源分组(&G)";
+                    return "按资源分组(&R)";
 
                 case SchedulerStringId.Menu_View_GroupType_Date:
-                    return "按日期分组(&G)";
+                    return "按日期分组(&D)";
 
                 // Each "(&X)" suffix sets the access key while the Chinese text stays in front of
                 // it.
