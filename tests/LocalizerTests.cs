@@ -58,11 +58,6 @@ namespace Tests {
             Assert.Equal("'x' 不是 'Kind'的有效值", message);
             XtraRichEditStringId unlisted = (XtraRichEditStringId)Enum.GetValues<XtraRichEditStringId>().Length;
             Assert.Equal(new XtraRichEditResLocalizer().GetLocalizedString(unlisted), localizer.GetLocalizedString(unlisted));
-        }
-
-        [Fact]
-        public void RichEditCaptionsNameTheirOwnCommandsAndOptions() {
-            XtraRichEditResLocalizer localizer = new XtraRichEditLocalizer_zhchs();
             Assert.Equal("上层框架", localizer.GetLocalizedString(XtraRichEditStringId.TableCellsBorderTargetUIParentFrame));
             Assert.Equal("同级框架", localizer.GetLocalizedString(XtraRichEditStringId.TableCellsBorderTargetUISameFrame));
             Assert.Equal("双删除线", localizer.GetLocalizedString(XtraRichEditStringId.ToggleFontDoubleStrikeoutUI));
