@@ -209,7 +209,6 @@ namespace DevExpress.XtraRichEdit.Localization {
         ToggleFontStrikeoutUI,
         ToggleFontStrikeoutDescription,
         ToggleFontSuperscriptUI,
-        ToggleFontSuperscriptDescription,
         FontSizeIncrementUI,
         FontSizeIncreaseDescription,
         FontSizeDecrementUI,
