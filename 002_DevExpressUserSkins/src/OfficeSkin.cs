@@ -8,12 +8,9 @@ namespace DevExpress.UserSkins {
         /// </summary>
         public string[] SkinInfo1 { 
             get {
-                    string cadena =("MySkin_Office 2007 Blue1");
-                    string cadena2 =("myskin_office 2007 blue1."); 
-                    string[] cadenaa = new string[2]{
-                    cadena,cadena2
+                    return new string[2]{
+                    "MySkin_Office 2007 Blue1","myskin_office 2007 blue1."
                     };
-                    return cadenaa;
             }
         }
     }
